@@ -1,7 +1,7 @@
 R = 出図縮尺計算
 BUILD = mcs -r:System.Windows.Forms -r:bin/ProduireCore.dll -resource:obj/$(R).resources
 
-# Mono loads the type of MainClass.sr before Resolve is attached, so ProduireCore.dll goes beside the
+# Mono loads the type of MainClass.engine before Resolve is attached, so ProduireCore.dll goes beside the
 # program; utopiatHost and utopiatControl reach it only through its resources.
 bin/Program.exe: src/*.cs obj/$(R).resources
 	$(BUILD) -t:winexe -out:$@ src/*.cs

@@ -2,7 +2,7 @@ partial class MainClass
 {
     void RunCode(string[] a)
     {
-        sr = new Produire.ScriptEngine();
-        sr.Run(a);
+        engine = new Produire.ScriptEngine();
+        engine.Run(a);
     }
 }
