@@ -1,8 +1,8 @@
 partial class MainClass
 {
-    void RunCode(string[] a)
+    void RunCode(string[] args)
     {
         engine = new Produire.ScriptEngine();
-        engine.Run(a);
+        engine.Run(args);
     }
 }

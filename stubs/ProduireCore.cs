@@ -4,9 +4,9 @@ namespace Produire
 {
     public class ScriptEngine
     {
-        public void Run(string[] a)
+        public void Run(string[] args)
         {
-            System.Console.WriteLine("ScriptEngine: " + string.Join(" ", a));
+            System.Console.WriteLine("ScriptEngine: " + string.Join(" ", args));
         }
     }
 }
